@@ -116,7 +116,6 @@ namespace Siemens.Automation.Basics
     /// <summary>
     /// String keys to objects; Add throws on a key that is already present.
     /// </summary>
-    [Serializable]
     public class NameObjectCollection : Dictionary<string, object>
     {
     }
