@@ -134,6 +134,11 @@ namespace Siemens.Automation.TcGateway.Basic
                 return true;
             }
             IVersionInformation versionInformation = commandResult.ReturnValue as IVersionInformation;
+            if (versionInformation == null)
+            {
+                // Any other failure, or an answer without version information, counts as stale too.
+                return true;
+            }
             var latestDatasetVersionId = versionInformation.DatasetVersionId;
             if (latestDatasetVersionId.ToString() != cachedDatasetVersionId)
             {

@@ -41,13 +41,16 @@ namespace Siemens.Automation.TcGateway.Basic
         }
 
         /// <summary>
-        /// Serialization constructor. FeedBackId and the parameters are not restored here, so they
-        /// are null after deserialization.
+        /// Serialization constructor. FeedBackId and the parameters are restored from the keys
+        /// written in GetObjectData.
         /// </summary>
         [SecurityPermissionAttribute(SecurityAction.Demand, Flags = SecurityPermissionFlag.SerializationFormatter)]
         protected TcGatewayRecoverableException(SerializationInfo serializationInfo, StreamingContext streamingContext)
             : base(serializationInfo, streamingContext)
-        { }
+        {
+            FeedBackId = serializationInfo.GetString("feedBackId");
+            FeedbackMessageCellParameters = (MessageCellParameters)serializationInfo.GetValue("messageCellParameters", typeof(MessageCellParameters));
+        }
 
         /// <summary>
         /// This overload leaves FeedBackId unset.
@@ -58,5 +61,12 @@ namespace Siemens.Automation.TcGateway.Basic
         }
 
         #endregion
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("feedBackId", FeedBackId);
+            info.AddValue("messageCellParameters", FeedbackMessageCellParameters);
+        }
     }
 }

@@ -75,14 +75,15 @@ namespace Siemens.Automation.TcGateway.Basic.Tests
         }
 
         [Fact]
-        public void MissingVersionFileAndApplicationErrorAnswerCountAsStale()
+        public void MissingVersionFileAndApplicationErrorOrEmptyAnswerCountAsStale()
         {
-            var cacheManager = new TcGatewayCacheManager(Host.CreateContext(new Dictionary<string, string> { { "000123", "8" } }));
+            var cacheManager = new TcGatewayCacheManager(Host.CreateContext(new Dictionary<string, string> { { "000123", "8" }, { "000555", null } }));
             string folder = Directory.CreateTempSubdirectory().FullName;
             new VersionInfoManager().Create(folder, "8", "N");
 
             Assert.True(cacheManager.IsCacheDatasetVersionStale(new TcGatewayObject { ItemId = "000123" }, Path.Combine(folder, "Missing.xml")));
             Assert.True(cacheManager.IsCacheDatasetVersionStale(new TcGatewayObject { ItemId = "000999" }, Path.Combine(folder, Constants.VersionInfoFile)));
+            Assert.True(cacheManager.IsCacheDatasetVersionStale(new TcGatewayObject { ItemId = "000555" }, Path.Combine(folder, Constants.VersionInfoFile)));
         }
 
         [Fact]

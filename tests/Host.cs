@@ -24,7 +24,8 @@ namespace Siemens.Automation.TcGateway.Basic.Tests
                 {
                     return new CommandResult { ReturnCode = CommandReturnCodes.ApplicationError, ErrorMessageId = "ItemNotFound" };
                 }
-                return new CommandResult { ReturnValue = new VersionInformation { ItemId = tcGatewayObject.ItemId, DatasetVersionId = datasetVersionId } };
+                // A null row answers success without a version information object.
+                return new CommandResult { ReturnValue = datasetVersionId == null ? null : new VersionInformation { ItemId = tcGatewayObject.ItemId, DatasetVersionId = datasetVersionId } };
             });
             context.DlcManager.Register("CommandProcessor", commandProcessor);
             return context;
