@@ -27,9 +27,9 @@ namespace Siemens.Automation.TcGateway.Basic
         {
             // Layout is IV followed by Key. With the default 128-bit block and 256-bit key, that
             // is 16 + 32 = 48 bytes.
-            var m_UnsecuredBytes = new byte[m_ClientAesCryptoServiceProvider.IV.Length + m_ClientAesCryptoServiceProvider.Key.Length];
-            Buffer.BlockCopy(m_ClientAesCryptoServiceProvider.IV, 0, m_UnsecuredBytes, 0, m_ClientAesCryptoServiceProvider.IV.Length);
-            Buffer.BlockCopy(m_ClientAesCryptoServiceProvider.Key, 0, m_UnsecuredBytes, m_ClientAesCryptoServiceProvider.IV.Length, m_ClientAesCryptoServiceProvider.Key.Length);
+            var unsecuredBytes = new byte[m_ClientAesCryptoServiceProvider.IV.Length + m_ClientAesCryptoServiceProvider.Key.Length];
+            Buffer.BlockCopy(m_ClientAesCryptoServiceProvider.IV, 0, unsecuredBytes, 0, m_ClientAesCryptoServiceProvider.IV.Length);
+            Buffer.BlockCopy(m_ClientAesCryptoServiceProvider.Key, 0, unsecuredBytes, m_ClientAesCryptoServiceProvider.IV.Length, m_ClientAesCryptoServiceProvider.Key.Length);
             // This is a static setting, so it applies to every RSACryptoServiceProvider in the
             // process, not just this one.
             RSACryptoServiceProvider.UseMachineKeyStore = false;
@@ -41,7 +41,7 @@ namespace Siemens.Automation.TcGateway.Basic
                 rsa.ImportCspBlob(publicKey);
                 // Passing false selects PKCS#1 v1.5 padding, so the receiver must decrypt with the
                 // same padding.
-                encryptedSymmetricKey = rsa.Encrypt(m_UnsecuredBytes, false);
+                encryptedSymmetricKey = rsa.Encrypt(unsecuredBytes, false);
             }
             return encryptedSymmetricKey;
         }
