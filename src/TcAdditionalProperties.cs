@@ -23,8 +23,7 @@ namespace Siemens.Automation.TcGateway.Basic
 
         public object Clone()
         {
-            TcAdditionalProperties tcAdditionalProperties = (TcAdditionalProperties)MemberwiseClone();
-            return tcAdditionalProperties;
+            return MemberwiseClone();
         }
 
         #endregion

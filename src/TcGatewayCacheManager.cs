@@ -51,8 +51,7 @@ namespace Siemens.Automation.TcGateway.Basic
             }
 
             string librariesCacheFolder = Path.Combine(this.TcCache, "TC");
-            string uid = tcGatewayObject.ItemId;
-            return Path.Combine(librariesCacheFolder, uid, tcGatewayObject.RevisionId);
+            return Path.Combine(librariesCacheFolder, tcGatewayObject.ItemId, tcGatewayObject.RevisionId);
         }
 
         /// <summary>

@@ -18,7 +18,6 @@ namespace Siemens.Automation.TcGateway.Basic
 
         public void Create(string filePath, string dataSetVersionId, string isModified)
         {
-            m_FilePath = filePath;
             // filePath is a folder here, while the read and write methods take the full file path.
             m_FilePath = Path.Combine(filePath, "VersionInfo.xml");
 
